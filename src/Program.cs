@@ -1,6 +1,5 @@
 using System;
 
-using peltevo.SportPro3.Data;
 using peltevo.SportPro3.Windows;
 
 namespace peltevo.SportPro3
@@ -12,7 +11,7 @@ namespace peltevo.SportPro3
         {
             // STAThread is required for Windows Forms; Init receives the rugby settings and raw
             // arguments.
-            MainCtrl.Instance.Init(new AppInfo(), System.Environment.GetCommandLineArgs());
+            MainCtrl.Instance.Init(new AppInfo(), Environment.GetCommandLineArgs());
         }
     }
 }
